@@ -1,0 +1,730 @@
+using System;
+using System.Xml.Linq;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data;
+using MetroFramework.Forms;
+using MetroFramework;
+using System.IO;
+using System.Net;
+
+namespace TicketGenerator
+{
+    public partial class Form1 : MetroFramework.Forms.MetroForm
+    {
+        private void BtnBackup_Click(object sender, EventArgs e)
+        {
+            XElement issues = new XElement("Reported-Issues");
+            foreach (var item in qissue.Items)
+            {
+                // Each issue is stored as the text of an "Issues" element; restore reads only
+                // elements with that exact name.
+                XElement issue = new XElement("Issues", item.ToString());
+                issues.Add(issue);
+            }
+
+            // The relative path resolves against the current working directory, so restore finds
+            // the backup only when started from the same folder.
+            issues.Save("Reported-Issues-Backup.xml");
+            MetroMessageBox.Show(this, "Backup Complete");
+        }
+
+        private void BtnRestore_Click(object sender, EventArgs e)
+        {
+            if(File.Exists("Reported-Issues-Backup.xml") == true)
+            {
+                // Removing before adding moves an issue already in the list to the end rather than
+                // listing it twice, so restoring twice leaves one copy of each.
+                foreach (XElement issue in XElement.Load("Reported-Issues-Backup.xml").Elements("Issues"))
+                {
+                    qissue.Items.Remove(issue.Value);
+                    qissue.Items.Add(issue.Value);
+                }
+                // The saved setting is rebuilt from the combo box after the merge, so it holds
+                // both the current and the restored issues, not just the backup.
+                Properties.Settings.Default.Issues.Clear();
+                foreach (string issue in qissue.Items)
+                {
+                    Properties.Settings.Default.Issues.Add(issue);
+                }
+
+                Properties.Settings.Default.Save();
+
+                MetroMessageBox.Show(this, "Restore Complete");
+            }
+            else
+            {
+                MetroMessageBox.Show(this, "Please Backup Reported Issues First");
+            }
+            
+            
+        }
+
+        private void btnDrop_Click(object sender, EventArgs e)
+        {
+            qissue.DroppedDown = true;
+        }
+
+        private void btnDropLight_Click(object sender, EventArgs e)
+        {
+            qissue.DroppedDown = true;
+        }
+
+        private void BtnLoadSound_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.Filter = "Wav File(*.wav)|*.wav|All files (*.*)|*.*";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                String soundloc = openFileDialog1.FileName.ToString();
+            }
+        }
+
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // e.RowIndex is -1 for a header click, and Rows[-1] throws. indexRow is kept so
+            // btnUpdate_Click writes back to the row last clicked.
+            indexRow = e.RowIndex;
+            DataGridViewRow data = dataGridView1.Rows[indexRow];
+            // Cells are read by position 0 to 10, the same order btnUpdate_Click writes and the
+            // file loader fills; a null cell value throws here.
+            txtName.Text = data.Cells[0].Value.ToString();
+            txtcxname.Text = data.Cells[1].Value.ToString();
+            txtPhoneNumber.Text = data.Cells[2].Value.ToString();
+            txtEmail.Text = data.Cells[3].Value.ToString();
+            qissueAdd.Text = data.Cells[4].Value.ToString();
+            txtRented.Text = data.Cells[5].Value.ToString();
+            txtIMEI.Text = data.Cells[6].Value.ToString();
+            txtSn.Text = data.Cells[7].Value.ToString();
+            txtSim.Text = data.Cells[8].Value.ToString();
+            txtStepsTaken.Text = data.Cells[9].Value.ToString();
+            txtOutput1.Text = data.Cells[10].Value.ToString();
+
+        }
+
+        private void lbcloseCT_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnCloseCT_Click(object sender, EventArgs e)
+        {
+
+            calltrackerpanel.Visible = false;
+            Form1 form = new Form1();
+            form.Refresh();
+            // 427 is the narrow width without the call tracker; openCT_Click_1 widens to 1150 to
+            // show it.
+            this.Width = 427;
+        }
+
+        private void openCT_Click_1(object sender, EventArgs e)
+        {
+            calltrackerpanel.Visible = true;
+            ExtraPanel.Visible = false;
+            Form1 form = new Form1();
+            form.Refresh();
+            this.Width = 1150;
+            this.Top = 7;
+            calltrackerpanel.Focus();
+        }
+
+
+        private void DelBtn_Click(object sender, EventArgs e)
+        {
+            // CurrentCell is null when the grid has no current cell, which throws.
+            int selectedrowindex = dataGridView1.CurrentCell.RowIndex;
+            dataGridView1.Rows.RemoveAt(selectedrowindex);
+            // One is subtracted because Rows.Count includes the grid's blank new-row line, e.g. 3
+            // calls and the new row give a count of 4.
+            this.lbNumber.Text = "Call Count = " + (dataGridView1.Rows.Count - 1);
+        }
+
+        private void btnUpdate_Click(object sender, EventArgs e)
+
+        {
+            // Writes to the row chosen by the last cell click; with no click yet, indexRow holds
+            // its initial value.
+            DataGridViewRow row = dataGridView1.Rows[indexRow];
+            row.Cells[0].Value = txtName.Text;
+            row.Cells[1].Value = txtcxname.Text;
+            row.Cells[2].Value = txtPhoneNumber.Text;
+            row.Cells[3].Value = txtEmail.Text;
+            row.Cells[4].Value = qissueAdd.Text;
+            row.Cells[5].Value = txtRented.Text;
+            row.Cells[6].Value = txtIMEI.Text;
+            row.Cells[7].Value = txtSn.Text;
+            row.Cells[8].Value = txtSim.Text;
+            row.Cells[9].Value = txtStepsTaken.Text;
+            row.Cells[10].Value = txtOutput1.Text;
+        }
+
+        private void button1_Click_2(object sender, EventArgs e)
+        {
+            this.dataGridView1.ClearSelection();
+            this.txtCaller.Text = string.Empty;
+            this.txtcxname.Text = string.Empty;
+            this.txtCallBack.Text = string.Empty;
+            this.txtTroubleDevice.Text = string.Empty;
+            this.txtModemModel.Text = string.Empty;
+            this.txtMACID.Text = string.Empty;
+            this.txtOtherINFO.Text = string.Empty;
+            this.txtOutput1.Text = string.Empty;
+
+        }
+
+        private void SaveFile_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            // The environment variable is not expanded here, so the dialog gets the literal text
+            // as its folder.
+            saveFileDialog1.InitialDirectory = @"%USERPROFILE%\My Documents";
+            saveFileDialog1.Filter = "CLOG Files (.clog)|*.clog";
+            String filenamed = "Calls-Taken-On";
+            // The date suffix yields names like Calls-Taken-On_03-07-2024.clog; saving twice in
+            // one day hits the overwrite prompt.
+            saveFileDialog1.FileName = filenamed + DateTime.Now.ToString("_MM-dd-yyyy") + ".clog";
+            saveFileDialog1.OverwritePrompt = true;
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                string newline = "\r\n";
+
+                // If a write throws, Close is never reached and the file stays open until the
+                // writer is collected.
+                TextWriter writer = new StreamWriter(saveFileDialog1.FileName);
+
+                // dt is null when the grid is not bound to a DataTable, and the loop then throws;
+                // a load must come first.
+                DataTable dt = dataGridView1.DataSource as DataTable;
+                foreach (DataRow rows in dt.Rows)
+                {
+                    foreach (DataColumn column in dt.Columns)
+                    {
+                        // Every column, the last included, is followed by '|', so each line
+                        // carries one more separator than the column count, e.g. 11 columns give
+                        // 11 pipes. A field value that contains '|' or a line break shifts columns
+                        // when the file is read back.
+                        string fields = rows[column] + "|";
+
+
+                        writer.Write(fields);
+                    }
+
+                    writer.Write(newline);
+                }
+                writer.Close();
+                MessageBox.Show(Path.GetFileName(saveFileDialog1.FileName) + " saved sucessfully");
+            }
+        }
+
+
+
+        /// <summary>
+        /// Writes the same file format as SaveFile_Click; a change to one layout must be made in
+        /// both, or saved logs stop loading.
+        /// </summary>
+        private void CheckSave()
+        {
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.InitialDirectory = @"%USERPROFILE%\My Documents";
+            saveFileDialog1.Filter = "CLOG Files (*.clog)|*.clog";
+            String filenamed = "Calls-Taken-On";
+            saveFileDialog1.FileName = filenamed + DateTime.Now.ToString("_MM-dd-yyyy") + ".clog";
+            saveFileDialog1.OverwritePrompt = true;
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                string newline = "\r\n";
+
+                TextWriter writer = new StreamWriter(saveFileDialog1.FileName);
+
+                DataTable dt = dataGridView1.DataSource as DataTable;
+                foreach (DataRow rows in dt.Rows)
+                {
+                    foreach (DataColumn column in dt.Columns)
+                    {
+                        string fields = rows[column] + "|";
+
+
+                        writer.Write(fields);
+                    }
+
+                    writer.Write(newline);
+                }
+                writer.Close();
+                MessageBox.Show(Path.GetFileName(saveFileDialog1.FileName) + " saved sucessfully");
+            }
+        }
+        private void btnLoad_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog OpenFileDialog = new OpenFileDialog())
+            {
+                OpenFileDialog.Filter = "CLOG Files|*.clog";
+                if (OpenFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    // Encoding.Default is the machine's ANSI code page, so a file read on a
+                    // machine with a different code page can show non-ASCII characters
+                    // differently.
+                    using (StreamReader sr = new StreamReader(OpenFileDialog.FileName, System.Text.Encoding.Default))
+                    {
+                        while (!sr.EndOfStream)
+                        {
+                            // Each line is split on '|' and must yield at least 11 pieces or
+                            // indexing throws. A line written by SaveFile_Click ends with a
+                            // trailing '|', so it splits into 12 pieces with an empty last one,
+                            // which is ignored.
+                            string[] rows = sr.ReadLine().Split('|');
+                            DataRow dr = table.NewRow();
+                            dr[0] = rows[0];
+                            dr[1] = rows[1];
+                            dr[2] = rows[2];
+                            dr[3] = rows[3];
+                            dr[4] = rows[4];
+                            dr[5] = rows[5];
+                            dr[6] = rows[6];
+                            dr[7] = rows[7];
+                            dr[8] = rows[8];
+                            dr[9] = rows[9];
+                            dr[10] = rows[10];
+
+
+                            // Rows are appended to the existing table, so loading the same file
+                            // twice duplicates every call.
+                            table.Rows.Add(dr);
+                        }
+                    }
+
+                    // Binding the grid to table is what lets the save handlers read it back
+                    // through DataSource as a DataTable; before this the cast there yields null.
+                    dataGridView1.DataSource = table; //<< bind directly
+
+                }
+            }
+        }
+        //clear file
+        private void btnCloseFile_Click(object sender, EventArgs e)
+        {
+            // Clear empties the rows but keeps the columns, so a later load can fill the same
+            // table.
+            table.Clear();
+            dataGridView1.Refresh();
+        }
+
+        //search callback/number
+        private void txtSearchNum_TextChanged(object sender, EventArgs e)
+        {
+            // RowFilter is a DataView expression, so a single quote in the search text is doubled
+            // to stay inside the quoted literal; the surrounding % marks make it a contains match.
+            // Brackets let the column name hold spaces or dashes.
+            table.DefaultView.RowFilter = string.Format("[{0}] LIKE '%{1}%'", FilterCallBack, txtSearchNum.Text.Replace("'", "''"));
+        }
+
+        //search caller
+        private void txtSearchCaller_TextChanged(object sender, EventArgs e)
+        {
+            // Setting RowFilter replaces the filter from the number search box, so only the box
+            // typed in last filters the view; both never apply together.
+            table.DefaultView.RowFilter = string.Format("[{0}] LIKE '%{1}%'", FilterCaller, txtSearchCaller.Text.Replace("'", "''"));
+        }
+
+        private void lbNumber_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TxtStepsTaken_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TxtOutput_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void toolTip1_Popup(object sender, PopupEventArgs e)
+        {
+
+        }
+
+        private void LbPaste_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LbName_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LbAddress_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LbOccupation_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LbAge_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LbOutput_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TxtIssues_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void True(object sender, PreviewKeyDownEventArgs e)
+        {
+
+        }
+
+        private void tabPage1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label3_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnMessage_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void metroButton1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void txtAdd_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void issuelist_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label11_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void panel2_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void label6_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void helpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+
+        }
+        
+        private void metroLabel4_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void txtStepsTaken_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lbTR_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void ctMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+
+        }
+
+
+        private void qissueAdd_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void txtSpoke_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void txtName_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void metroButton1_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void progressBar2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            
+        }
+  
+
+        private void btnIMEI_Click(object sender, EventArgs e)
+        {
+            Form2 childForm = new Form2();
+            childForm.Show();
+            // The IMEI is copied after Form2 is shown, so it is on the clipboard by the time Form2
+            // is in use.
+            Clipboard.SetText(txtIMEI.Text);
+        }
+
+        private void lbdevice_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button1_Click_3(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnCopycaller_MouseHover(object sender, EventArgs e)
+        {
+            // A new ToolTip is created on each hover; earlier ones are not disposed.
+            ToolTip toolTip4 = new ToolTip();
+            toolTip4.SetToolTip(this.btnCopycaller, "Copy to clipboard");
+            btnCopycaller.BackColor = Color.Lime;
+        }
+
+        private void btnCopycaller_MouseLeave(object sender, EventArgs e)
+        {
+            // Restores the dark idle colour set on hover to Lime; the value must match the
+            // button's designer colour.
+            this.btnCopycaller.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void btnCopycaller_Click(object sender, EventArgs e)
+        {
+
+            Clipboard.SetText(txtName.Text);
+
+        }
+
+        private void BntCopyCx_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.SetToolTip(this.bntCopyCx, "Copy to Clipboard");
+            bntCopyCx.BackColor = Color.Lime;
+        }
+
+        private void BntCopyCx_MouseLeave(object sender, EventArgs e)
+        {
+            this.bntCopyCx.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void bntCopyCx_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(txtcxname.Text);
+        }
+
+        private void Btncemail_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btncemail, "Copy to Clipboard");
+            btncemail.BackColor = Color.Lime;
+        }
+
+        private void btncemail_MouseLeave(object sender, EventArgs e)
+        {
+            this.btncemail.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void btncemail_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(txtEmail.Text);
+        }
+
+        private void btncPhone_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip2 = new ToolTip();
+            toolTip2.SetToolTip(this.btncPhone, "Copy to Clipboard");
+            btncPhone.BackColor = Color.Lime;
+        }
+
+        private void btncPhone_MouseLeave(object sender, EventArgs e)
+        {
+            this.btncPhone.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void btncPhone_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(txtPhoneNumber.Text);
+        }
+
+        private void btncIMEI_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip3 = new ToolTip();
+            toolTip3.SetToolTip(this.btncIMEI, "Copy to Clipboard");
+            btncIMEI.BackColor = Color.Lime;
+        }
+
+        private void btncIMEI_MouseLeave(object sender, EventArgs e)
+        {
+            this.btncIMEI.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void btncIMEI_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(txtIMEI.Text);
+        }
+
+        private void btncSN_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btncSN, "Copy to Clipboard");
+            btncSN.BackColor = Color.Lime;
+        }
+
+        private void btncSN_MouseLeave(object sender, EventArgs e)
+        {
+            this.btncSN.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void btncSN_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(txtSn.Text);
+        }
+
+        private void btncSim_MouseHover(object sender, EventArgs e)
+        {
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(this.btncSim, "Copy to Clipboard");
+            btncSim.BackColor = Color.Lime;
+        }
+
+        private void btncSim_MouseLeave(object sender, EventArgs e)
+        {
+            this.btncSim.BackColor = Color.FromArgb(17, 17, 17);
+        }
+
+        private void btncSim_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(txtSim.Text);
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+            // Height 80 collapses the form to its title area; 685 below restores the full layout.
+            // Only one of btnDown/btnup is visible at a time.
+            this.Height = 80;
+            btnDown.Visible = true;
+            btnup.Visible = false;
+        }
+
+        private void PictureBox2_Click(object sender, EventArgs e)
+        {
+            this.Height = 685;
+            btnup.Visible = true;
+            btnDown.Visible = false;
+        }
+
+        private void CkAcctHolder_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.ckAcctHolder.Checked == true)
+            {
+                // Unchecking clears the name even if it was typed after checking.
+                this.txtName.Text = "Account Holder";
+            }
+            else
+            {
+                this.txtName.Text = string.Empty;
+            }
+        }
+
+        private void checkUpdateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            WebClient wb = new WebClient();
+            try
+            {
+                string updatecheck = wb.DownloadString("https://updates.example/version.txt");
+                // Any reply that does not contain the version text is treated as an update being
+                // available, including an error page.
+                if (!updatecheck.Contains("1.0.10"))
+                {
+                    if (MessageBox.Show("Looks like there is an update! Do you want to download it?", "New Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    {
+                        using (WebClient web2 = new WebClient())
+                        {
+                            // Process.Start resolves the name against the working directory; if
+                            // the exe is not found it throws, and the catch below shows the error.
+                            System.Diagnostics.Process.Start("Ticket Generator.exe");
+                            this.Close();
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                // The catch also takes network, timeout and process-start failures alike, so the
+                // message gives no cause.
+                MessageBox.Show("Something Went Wrong. Try again!", "ERROR", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            }
+        }
+
+        private void saveLogsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CheckSave();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
