@@ -694,6 +694,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 // 
                 // timAdd
                 // 
+                this.timAdd.Interval = 2000;
                 this.timAdd.Tick += new System.EventHandler(this.timAdd_Tick);
                 // 
                 // lbAddTo
@@ -710,6 +711,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 // 
                 // timRemoved
                 // 
+                this.timRemoved.Interval = 2000;
                 this.timRemoved.Tick += new System.EventHandler(this.timRemoved_Tick);
                 // 
                 // lbRemovedFrom
@@ -1554,7 +1556,6 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.btnLoad.Theme = MetroFramework.MetroThemeStyle.Dark;
                 this.btnLoad.UseSelectable = true;
                 this.btnLoad.UseStyleColors = true;
-                this.btnLoad.Visible = false;
                 this.btnLoad.Click += new System.EventHandler(this.btnLoad_Click);
                 // 
                 // btnCloseFile
@@ -1611,6 +1612,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 // 
                 // dataGridView1
                 // 
+                this.dataGridView1.AllowUserToAddRows = false;
                 this.dataGridView1.AllowUserToResizeRows = false;
                 this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
                 this.dataGridView1.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(17)))), ((int)(((byte)(17)))));
@@ -2477,6 +2479,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.qissue.Size = new System.Drawing.Size(133, 21);
                 this.qissue.TabIndex = 100000;
                 this.qissue.TabStop = false;
+                this.qissue.SelectedIndexChanged += new System.EventHandler(this.qissue_SelectedIndexChanged);
                 // 
                 // Form1
                 // 
@@ -2603,5 +2606,152 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.PerformLayout();
 
             }
+
+            private System.ComponentModel.IContainer components = null;
+            private System.Windows.Forms.Button btnOK;
+            private System.Windows.Forms.Button btnReset;
+            private System.Windows.Forms.Label lbPaste;
+            private System.Windows.Forms.TextBox txtTicketOut;
+            private System.Windows.Forms.TextBox txtVerifiedOutput;
+            private System.Windows.Forms.TextBox txtTRDate;
+            private System.Windows.Forms.TextBox TxtTRTime;
+            private System.Windows.Forms.TextBox TxtTRTime2;
+            private System.Windows.Forms.TextBox txtSetTR;
+            private System.Windows.Forms.TextBox txtRented;
+            private System.Windows.Forms.TextBox txtOwned;
+            private System.Windows.Forms.TextBox txtModem;
+            private System.Windows.Forms.TextBox txtVerified;
+            private System.Windows.Forms.TextBox txtUnverified;
+            private System.Windows.Forms.TextBox txtVerification;
+            private System.Windows.Forms.Panel paneltab;
+            private MetroFramework.Controls.MetroPanel genPanel;
+            private MetroFramework.Controls.MetroLabel lblStatus2;
+            private MetroFramework.Controls.MetroLabel lbTicketWait;
+            private MetroFramework.Controls.MetroLabel lbGenTicket;
+            private System.Windows.Forms.Label label13;
+            private MetroFramework.Controls.MetroProgressBar progressBar2;
+            private MetroFramework.Controls.MetroTabControl metroTabControl1;
+            private MetroFramework.Controls.MetroTabPage metroTabPage1;
+            private MetroFramework.Controls.MetroCheckBox ckGotSpot;
+            private MetroFramework.Controls.MetroCheckBox ckLTE520;
+            private MetroFramework.Controls.MetroLabel lbSelectModem;
+            private MetroFramework.Controls.MetroCheckBox ckC4R400;
+            private MetroFramework.Controls.MetroCheckBox ckLTE200;
+            private MetroFramework.Controls.MetroTabPage metroTabPage3;
+            private MetroFramework.Controls.MetroLabel lbcopyright;
+            private MetroFramework.Controls.MetroLabel lbtickettool;
+            private MetroFramework.Controls.MetroLabel lbcodebyme;
+            private System.Windows.Forms.Label label7;
+            private System.Windows.Forms.Button btnFontColor;
+            private System.Windows.Forms.Button btnRemove;
+            private System.Windows.Forms.Button btnAdd;
+            private System.Windows.Forms.Timer timAdd;
+            private System.Windows.Forms.Label lbAddTo;
+            private System.Windows.Forms.Timer timRemoved;
+            private System.Windows.Forms.Label lbRemovedFrom;
+            private System.Windows.Forms.ColorDialog colorDialog1;
+            private System.Windows.Forms.FontDialog fontDialog1;
+            private System.Windows.Forms.Timer Timer1;
+            private MetroFramework.Controls.MetroPanel ExtraPanel;
+            private MetroFramework.Controls.MetroRadioButton btnDark;
+            private MetroFramework.Controls.MetroRadioButton btnLight;
+            private MetroFramework.Controls.MetroLabel lbReportedback;
+            private MetroFramework.Controls.MetroButton BtnRestore;
+            private MetroFramework.Controls.MetroButton BtnBackup;
+            private MetroFramework.Controls.MetroLabel lbReportedRestore;
+            private MetroFramework.Controls.MetroLabel lboptions;
+            private MetroFramework.Controls.MetroButton btnClose;
+            private MetroFramework.Controls.MetroLabel lbstyle;
+            private MetroFramework.Controls.MetroComboBox cbstyle;
+            private MetroFramework.Controls.MetroLabel lbTheme;
+            private MetroFramework.Controls.MetroLabel metroLabel3;
+            private MetroFramework.Controls.MetroTextBox txtOutput1;
+            private MetroFramework.Controls.MetroTextBox txtSim;
+            private MetroFramework.Controls.MetroTextBox txtStepsTaken;
+            private MetroFramework.Controls.MetroTextBox txtSpoke;
+            private MetroFramework.Components.MetroStyleManager metroStyleManager1;
+            private MetroFramework.Controls.MetroLabel lbAgent;
+            private MetroFramework.Controls.MetroLabel lbName;
+            private MetroFramework.Controls.MetroLabel lbIssue;
+            private MetroFramework.Controls.MetroLabel lbVerifcation;
+            private MetroFramework.Controls.MetroLabel lbSteps;
+            private MetroFramework.Controls.MetroLabel lbTicket;
+            private MetroFramework.Controls.MetroLabel lbOutput;
+            private MetroFramework.Controls.MetroLabel lbWith;
+            private MetroFramework.Controls.MetroLabel lbCxName;
+            private MetroFramework.Controls.MetroCheckBox checkVerified;
+            private MetroFramework.Controls.MetroCheckBox checkUnverified;
+            private MetroFramework.Controls.MetroToggle tTop;
+            private MetroFramework.Controls.MetroLabel lbTop;
+            private MetroFramework.Controls.MetroLink ContextM;
+            private MetroFramework.Controls.MetroContextMenu ctMenu;
+            private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
+            private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+            private System.Windows.Forms.ToolStripMenuItem openCT;
+            private System.Windows.Forms.CheckBox ckLight;
+            private System.Windows.Forms.CheckBox ckDark;
+            private System.Windows.Forms.CheckBox ckMenustyle;
+            private System.Windows.Forms.PictureBox btnDropDark;
+            private MetroFramework.Controls.MetroTextBox qissueAdd;
+            private System.Windows.Forms.PictureBox btnDropLight;
+            private MetroFramework.Controls.MetroPanel calltrackerpanel;
+            private System.Windows.Forms.PictureBox ctlogo;
+            private MetroFramework.Controls.MetroButton btnCloseCT;
+            private MetroFramework.Controls.MetroTextBox txtSearchNum;
+            private MetroFramework.Controls.MetroTextBox txtSearchCaller;
+            private MetroFramework.Controls.MetroLabel lbSearchPhone;
+            private MetroFramework.Controls.MetroLabel lbSearchCaller;
+            private MetroFramework.Controls.MetroButton SaveFile;
+            private MetroFramework.Controls.MetroButton btnLoad;
+            private MetroFramework.Controls.MetroButton btnCloseFile;
+            private MetroFramework.Controls.MetroButton btnClearSelection;
+            private MetroFramework.Controls.MetroButton DelBtn;
+            private MetroFramework.Controls.MetroButton btnUpdate;
+            private MetroFramework.Controls.MetroGrid dataGridView1;
+            private System.Windows.Forms.Label lbNumber;
+            private MetroFramework.Controls.MetroLabel metroLabel8;
+            private MetroFramework.Controls.MetroLabel metroLabel7;
+            private MetroFramework.Controls.MetroLabel metroLabel5;
+            private MetroFramework.Controls.MetroLabel metroLabel4;
+            private MetroFramework.Controls.MetroLabel metroLabel2;
+            private MetroFramework.Controls.MetroLabel metroLabel1;
+            private MetroFramework.Controls.MetroTextBox txtTroubleDevice;
+            private MetroFramework.Controls.MetroTextBox txtMACID;
+            private MetroFramework.Controls.MetroTextBox txtOtherINFO;
+            private MetroFramework.Controls.MetroTextBox txtModemModel;
+            private MetroFramework.Controls.MetroTextBox txtCaller;
+            private MetroFramework.Controls.MetroLabel lbPhone;
+            private MetroFramework.Controls.MetroTextBox txtPhoneNumber;
+            private MetroFramework.Controls.MetroTextBox txtName;
+            private System.Windows.Forms.MaskedTextBox txtCallBack;
+            private MetroFramework.Controls.MetroTextBox txtIMEI;
+            private MetroFramework.Controls.MetroLabel lbIMEI;
+            private MetroFramework.Controls.MetroLabel lbEmail;
+            private MetroFramework.Controls.MetroTextBox txtEmail;
+            private MetroFramework.Controls.MetroPanel metroPanel1;
+            private MetroFramework.Controls.MetroTextBox txtTicket;
+            private MetroFramework.Controls.MetroLabel lbsn;
+            private MetroFramework.Controls.MetroTextBox txtSn;
+            private System.Windows.Forms.TextBox textBox1;
+            private System.Windows.Forms.Button btnIMEI;
+            private MetroFramework.Controls.MetroTextBox txtcxname;
+            private System.Windows.Forms.PictureBox btnCopycaller;
+            private System.Windows.Forms.ToolTip toolTip1;
+            private System.Windows.Forms.PictureBox bntCopyCx;
+            private System.Windows.Forms.PictureBox btncemail;
+            private System.Windows.Forms.PictureBox btncPhone;
+            private System.Windows.Forms.PictureBox btncIMEI;
+            private System.Windows.Forms.PictureBox btncSN;
+            private System.Windows.Forms.PictureBox btncSim;
+            private System.Windows.Forms.PictureBox btnup;
+            private System.Windows.Forms.PictureBox btnDown;
+            private MetroFramework.Controls.MetroCheckBox ckAcctHolder;
+            private System.Windows.Forms.TextBox txtaccthold;
+            private MetroFramework.Controls.MetroTextBox metroTextBox1;
+            private System.Windows.Forms.ToolStripMenuItem checkUpdateToolStripMenuItem;
+            private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+            private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+            private System.Windows.Forms.ToolStripMenuItem saveLogsToolStripMenuItem;
+            private TicketGenerator.qissue qissue;
         }
 }

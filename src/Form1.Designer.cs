@@ -39,6 +39,21 @@ namespace TicketGenerator
             }
         }
 
+        private void checkVerified_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkVerified.Checked)
+            {
+                checkUnverified.Checked = false; //clear
+                txtVerified.Text = "Verified"; //displays name
+                txtVerifiedOutput.Text = txtVerified.Text + " | "; //send to output
+            }
+            else
+            {
+                txtVerified.Text = string.Empty; //clear
+                txtVerifiedOutput.Text = string.Empty; //clear
+            }
+        }
+
         private void cdC4R400_CheckedChanged(object sender, EventArgs e)
         {
             bool c4r4 = false;
@@ -88,7 +103,7 @@ namespace TicketGenerator
                 o200 = ckLTE200.Checked; //keep state
                 o200 = false; //force
                 
-                txtOwned.Text = string.Empty; //clear display
+                txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
                
             }
@@ -114,7 +129,7 @@ namespace TicketGenerator
                 o520 = ckLTE520.Checked; //keep state
                 o520 = false; //force
 
-                txtOwned.Text = string.Empty; //clear display
+                txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
 
             }
@@ -141,7 +156,7 @@ namespace TicketGenerator
                 gSpot = ckGotSpot.Checked; //keep state
                 gSpot = false; //force
 
-                txtOwned.Text = string.Empty; //clear display
+                txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
 
             }
@@ -173,19 +188,19 @@ namespace TicketGenerator
         private void btnFontColor_Click(object sender, EventArgs e)
         {
 
-            if (_colorDialog.ShowDialog() == DialogResult.OK)
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                txtPhoneNumber.ForeColor = _colorDialog.Color;
-                txtIMEI.ForeColor = _colorDialog.Color;
-                txtEmail.ForeColor = _colorDialog.Color;
-                txtSpoke.ForeColor = _colorDialog.Color;
-                txtName.ForeColor = _colorDialog.Color;
-                txtcxname.ForeColor = _colorDialog.Color;
-                qissueAdd.ForeColor = _colorDialog.Color;
-                qissue.ForeColor = _colorDialog.Color;
-                txtStepsTaken.ForeColor = _colorDialog.Color;
-                txtSim.ForeColor = _colorDialog.Color;
-                Settings.Default.fontColor = _colorDialog.Color;
+                txtPhoneNumber.ForeColor = colorDialog1.Color;
+                txtIMEI.ForeColor = colorDialog1.Color;
+                txtEmail.ForeColor = colorDialog1.Color;
+                txtSpoke.ForeColor = colorDialog1.Color;
+                txtName.ForeColor = colorDialog1.Color;
+                txtcxname.ForeColor = colorDialog1.Color;
+                qissueAdd.ForeColor = colorDialog1.Color;
+                qissue.ForeColor = colorDialog1.Color;
+                txtStepsTaken.ForeColor = colorDialog1.Color;
+                txtSim.ForeColor = colorDialog1.Color;
+                Settings.Default.fontColor = colorDialog1.Color;
                 Settings.Default.Save();
             }
         }
@@ -519,6 +534,7 @@ namespace TicketGenerator
         {
             new Form1().Refresh();
             calltrackerpanel.Visible = false;
+            ExtraPanel.Visible = true;
 
             this.Width = 645;
         }
@@ -549,6 +565,25 @@ namespace TicketGenerator
                 ctMenu.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
             
             Refresh();
+        }
+
+        //Recall Memory: the chosen theme and style, applied again by Form1_Load
+        private void SaveLight()
+        {
+            Settings.Default.Theme = "Light";
+            Settings.Default.Save();
+        }
+
+        private void SaveDark()
+        {
+            Settings.Default.Theme = "Dark";
+            Settings.Default.Save();
+        }
+
+        private void SaveStyle()
+        {
+            Settings.Default.SelectIndex = cbstyle.SelectedIndex;
+            Settings.Default.Save();
         }
     }
 

@@ -15,6 +15,178 @@ namespace TicketGenerator
 {
     public partial class Form1 : MetroFramework.Forms.MetroForm
     {
+        // The call tracker's calls, one row per generated or loaded call, in the cell order that
+        // dataGridView1_CellClick reads; the two search boxes filter on the columns named here.
+        DataTable table = new DataTable();
+        int indexRow;
+        string FilterCallBack;
+        string FilterCaller;
+
+        public Form1()
+        {
+            InitializeComponent();
+            foreach (string column in new[] { "Caller's Name", "CX Name", "Phone #", "E-Mail On File", "Reported Issue", "Modem Model", "IMEI #", "SN #", "Sim Card #", "Steps Taken", "Ticket Output" })
+            {
+                table.Columns.Add(column);
+            }
+            FilterCaller = table.Columns[0].ColumnName;
+            FilterCallBack = table.Columns[2].ColumnName;
+            dataGridView1.DataSource = table;
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            foreach (string issue in Properties.Settings.Default.Issues)
+            {
+                qissue.Items.Add(issue);
+            }
+
+            // The saved look, where one was chosen: theme, then style, then font colour.
+            if (Properties.Settings.Default.Theme == "Light")
+            {
+                btnLight.Checked = true;
+            }
+            else if (Properties.Settings.Default.Theme == "Dark")
+            {
+                btnDark.Checked = true;
+            }
+            if (Properties.Settings.Default.SelectIndex >= 0)
+            {
+                cbstyle.SelectedIndex = Properties.Settings.Default.SelectIndex;
+            }
+            if (!Properties.Settings.Default.fontColor.IsEmpty)
+            {
+                foreach (Control box in new Control[] { txtPhoneNumber, txtIMEI, txtEmail, txtSpoke, txtName, txtcxname, qissueAdd, qissue, txtStepsTaken, txtSim })
+                {
+                    box.ForeColor = Properties.Settings.Default.fontColor;
+                }
+            }
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Properties.Settings.Default.Save();
+        }
+
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Properties.Settings.Default.Save();
+        }
+
+        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        private void BtnOK_Click(object sender, EventArgs e)
+        {
+            genPanel.Visible = true;
+            for (int percent = 0; percent <= 100; percent += 20)
+            {
+                progressBar2.Value = percent;
+                lblStatus2.Text = "Processing " + percent + "%";
+                genPanel.Refresh();
+                System.Threading.Thread.Sleep(50);
+            }
+
+            txtOutput1.Text = "Agent: " + txtSpoke.Text + " | Spoke With: " + txtName.Text + " | CX Name: " + txtcxname.Text
+                + " | E-Mail On File: " + txtEmail.Text + " | Phone #: " + txtPhoneNumber.Text + " | Reported Issue: " + qissueAdd.Text
+                + " | IMEI #: " + txtIMEI.Text + " | SN #: " + txtSn.Text + " | Sim Card #: " + txtSim.Text + " | "
+                + txtVerifiedOutput.Text + txtModem.Text + "Steps Taken: " + string.Join(" ", txtStepsTaken.Lines) + " | ";
+            Clipboard.SetText(txtOutput1.Text);
+            lbPaste.Text = "Copied To Clipboard!";
+
+            table.Rows.Add(txtName.Text, txtcxname.Text, txtPhoneNumber.Text, txtEmail.Text, qissueAdd.Text, txtRented.Text,
+                txtIMEI.Text, txtSn.Text, txtSim.Text, txtStepsTaken.Text, txtOutput1.Text);
+            // Mono raises no RowsAdded for rows that a bound table adds, so the count is set here too.
+            dataGridView1_RowsAdded(dataGridView1, null);
+            genPanel.Visible = false;
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            foreach (Control entry in new Control[] { txtSpoke, txtName, txtcxname, txtEmail, txtPhoneNumber, qissueAdd, txtIMEI, txtSn, txtSim, txtStepsTaken, txtOutput1, lbPaste })
+            {
+                entry.Text = string.Empty;
+            }
+            foreach (CheckBox box in new CheckBox[] { checkVerified, checkUnverified, ckC4R400, ckLTE200, ckLTE520, ckGotSpot, ckAcctHolder })
+            {
+                box.Checked = false;
+            }
+        }
+
+        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                BtnOK_Click(sender, e);
+            }
+        }
+
+        private void dataGridView1_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        {
+            this.lbNumber.Text = "Call Count = " + dataGridView1.Rows.Count;
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            if (qissueAdd.Text == string.Empty || qissue.Items.Contains(qissueAdd.Text))
+            {
+                return;
+            }
+            qissue.Items.Add(qissueAdd.Text);
+            Properties.Settings.Default.Issues.Add(qissueAdd.Text);
+            Properties.Settings.Default.Save();
+            lbAddTo.Text = "Added!";
+            timAdd.Start();
+        }
+
+        private void timAdd_Tick(object sender, EventArgs e)
+        {
+            lbAddTo.Text = string.Empty;
+            timAdd.Stop();
+        }
+
+        private void btnRemove_Click(object sender, EventArgs e)
+        {
+            string issue = qissueAdd.Text;
+            if (!qissue.Items.Contains(issue))
+            {
+                return;
+            }
+            qissue.Items.Remove(issue);
+            Properties.Settings.Default.Issues.Remove(issue);
+            Properties.Settings.Default.Save();
+            lbRemovedFrom.Text = "Removed!";
+            timRemoved.Start();
+        }
+
+        private void timRemoved_Tick(object sender, EventArgs e)
+        {
+            lbRemovedFrom.Text = string.Empty;
+            timRemoved.Stop();
+        }
+
+        private void txtName_KeyDown(object sender, KeyEventArgs e)
+        {
+
+        }
+
+        private void txtName_VisibleChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void txtTicketOut_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TxtTicketNum_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
         private void BtnBackup_Click(object sender, EventArgs e)
         {
             XElement issues = new XElement("Reported-Issues");
@@ -85,12 +257,17 @@ namespace TicketGenerator
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // e.RowIndex is -1 for a header click, and Rows[-1] throws. indexRow is kept so
-            // btnUpdate_Click writes back to the row last clicked.
+            // A header click (RowIndex -1) and a click on the blank new-row line, whose cells hold
+            // null, do nothing. indexRow is kept so btnUpdate_Click writes back to the row last
+            // clicked.
+            if (e.RowIndex < 0 || dataGridView1.Rows[e.RowIndex].IsNewRow)
+            {
+                return;
+            }
             indexRow = e.RowIndex;
             DataGridViewRow data = dataGridView1.Rows[indexRow];
             // Cells are read by position 0 to 10, the same order btnUpdate_Click writes and the
-            // file loader fills; a null cell value throws here.
+            // file loader fills.
             txtName.Text = data.Cells[0].Value.ToString();
             txtcxname.Text = data.Cells[1].Value.ToString();
             txtPhoneNumber.Text = data.Cells[2].Value.ToString();
@@ -138,9 +315,9 @@ namespace TicketGenerator
             // CurrentCell is null when the grid has no current cell, which throws.
             int selectedrowindex = dataGridView1.CurrentCell.RowIndex;
             dataGridView1.Rows.RemoveAt(selectedrowindex);
-            // One is subtracted because Rows.Count includes the grid's blank new-row line, e.g. 3
-            // calls and the new row give a count of 4.
-            this.lbNumber.Text = "Call Count = " + (dataGridView1.Rows.Count - 1);
+            // Rows.Count is the number of calls: the grid has no blank new-row line, which Mono
+            // turns into empty calls in the bound table.
+            this.lbNumber.Text = "Call Count = " + dataGridView1.Rows.Count;
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
@@ -196,8 +373,6 @@ namespace TicketGenerator
                 // writer is collected.
                 TextWriter writer = new StreamWriter(saveFileDialog1.FileName);
 
-                // dt is null when the grid is not bound to a DataTable, and the loop then throws;
-                // a load must come first.
                 DataTable dt = dataGridView1.DataSource as DataTable;
                 foreach (DataRow rows in dt.Rows)
                 {
@@ -205,8 +380,9 @@ namespace TicketGenerator
                     {
                         // Every column, the last included, is followed by '|', so each line
                         // carries one more separator than the column count, e.g. 11 columns give
-                        // 11 pipes. A field value that contains '|' or a line break shifts columns
-                        // when the file is read back.
+                        // 11 pipes. The loader gives the last column, the ticket output, the rest
+                        // of the line, so its own '|' stay; a '|' in another field, or a line
+                        // break, shifts columns when the file is read back.
                         string fields = rows[column] + "|";
 
 
@@ -271,11 +447,11 @@ namespace TicketGenerator
                     {
                         while (!sr.EndOfStream)
                         {
-                            // Each line is split on '|' and must yield at least 11 pieces or
-                            // indexing throws. A line written by SaveFile_Click ends with a
-                            // trailing '|', so it splits into 12 pieces with an empty last one,
-                            // which is ignored.
-                            string[] rows = sr.ReadLine().Split('|');
+                            // Each line is split on '|' into at most 11 pieces and must yield 11
+                            // or indexing throws. The last piece, the ticket output, keeps the
+                            // rest of the line, '|' included, less the trailing '|' that
+                            // SaveFile_Click writes after every column.
+                            string[] rows = sr.ReadLine().Split(new[] { '|' }, 11);
                             DataRow dr = table.NewRow();
                             dr[0] = rows[0];
                             dr[1] = rows[1];
@@ -287,7 +463,7 @@ namespace TicketGenerator
                             dr[7] = rows[7];
                             dr[8] = rows[8];
                             dr[9] = rows[9];
-                            dr[10] = rows[10];
+                            dr[10] = rows[10].Remove(rows[10].Length - 1);
 
 
                             // Rows are appended to the existing table, so loading the same file
@@ -296,9 +472,10 @@ namespace TicketGenerator
                         }
                     }
 
-                    // Binding the grid to table is what lets the save handlers read it back
-                    // through DataSource as a DataTable; before this the cast there yields null.
+                    // The grid is bound to table from the start, so the save handlers read it
+                    // back through DataSource as a DataTable.
                     dataGridView1.DataSource = table; //<< bind directly
+                    dataGridView1_RowsAdded(dataGridView1, null);
 
                 }
             }
@@ -688,7 +865,7 @@ namespace TicketGenerator
             WebClient wb = new WebClient();
             try
             {
-                string updatecheck = wb.DownloadString("https://updates.example/version.txt");
+                string updatecheck = wb.DownloadString(Properties.Settings.Default.UpdateUrl);
                 // Any reply that does not contain the version text is treated as an update being
                 // available, including an error page.
                 if (!updatecheck.Contains("1.0.10"))
