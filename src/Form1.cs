@@ -314,7 +314,9 @@ namespace TicketGenerator
         {
             // CurrentCell is null when the grid has no current cell, which throws.
             int selectedrowindex = dataGridView1.CurrentCell.RowIndex;
-            dataGridView1.Rows.RemoveAt(selectedrowindex);
+            // The call is deleted from the view the grid shows of table; Mono's grid does not pass
+            // Rows.RemoveAt on to the table it is bound to.
+            table.DefaultView[selectedrowindex].Delete();
             // Rows.Count is the number of calls: the grid has no blank new-row line, which Mono
             // turns into empty calls in the bound table.
             this.lbNumber.Text = "Call Count = " + dataGridView1.Rows.Count;

@@ -42,6 +42,11 @@ namespace TicketGenerator.Tests
             Application.DoEvents();
         }
 
+        public static void Invoke(Form1 form, string handler, EventArgs e)
+        {
+            typeof(Form1).GetMethod(handler, Hidden).Invoke(form, new object[] { null, e });
+        }
+
         public static void Click(object owner, string name)
         {
             object control = Get<object>(owner, name);
