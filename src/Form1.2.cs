@@ -2484,7 +2484,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 // Form1
                 // 
                 this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-                this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+                this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
                 this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
                 this.ClientSize = new System.Drawing.Size(427, 685);
                 this.Controls.Add(this.metroTextBox1);

@@ -277,6 +277,7 @@ namespace MetroFramework.Controls
         private MetroThemeStyle theme;
         private MetroColorStyle style;
         private bool customFore, styleColors;
+        private Color inherited = Color.Empty;
 
         public MetroTextBox() { CustomButton = new MetroButton(); }
 
@@ -294,6 +295,16 @@ namespace MetroFramework.Controls
         public Font WaterMarkFont { get; set; }
 
         protected override void OnCreateControl() { base.OnCreateControl(); Restyle(); }
-        private void Restyle() { MetroPaint.Apply(this, theme, style, false, customFore, styleColors); }
+
+        // A custom text colour that the form never set is the parent's, as it is for the library's
+        // box; a TextBox would keep the system's.
+        private void Restyle()
+        {
+            if (customFore && Created && (ForeColor == SystemColors.WindowText || ForeColor == inherited))
+            {
+                ForeColor = inherited = Parent.ForeColor;
+            }
+            MetroPaint.Apply(this, theme, style, false, customFore, styleColors);
+        }
     }
 }
