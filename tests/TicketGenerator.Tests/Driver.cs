@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -17,13 +18,20 @@ namespace TicketGenerator.Tests
     {
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // A new Form1, shown, with the settings of earlier tests forgotten unless keep is set.
+        // A new Form1, shown, with the settings read back from where the last one saved them;
+        // unless keep is set, the settings that earlier tests saved are deleted first, as on a
+        // first start.
         public static Form1 Open(bool keep = false)
         {
-            if (!keep)
+            string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            if (!keep && Directory.Exists(data))
             {
-                Properties.Settings.Default.Reset();
+                foreach (string saved in Directory.GetDirectories(data).SelectMany(company => Directory.GetDirectories(company, "TicketGenerator.Tests_*")))
+                {
+                    Directory.Delete(saved, true);
+                }
             }
+            Properties.Settings.Default.Reload();
             Form1 form = new Form1();
             form.Show();
             Application.DoEvents();

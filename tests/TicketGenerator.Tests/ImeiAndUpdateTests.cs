@@ -47,9 +47,9 @@ namespace TicketGenerator.Tests
                     request.Response.OutputStream.Write(body, 0, body.Length);
                     request.Response.Close();
                 }).Start();
-                Properties.Settings.Default["UpdateUrl"] = "http://127.0.0.1:" + port + "/version.txt";
-                using (Form1 form = Open(keep: true))
+                using (Form1 form = Open())
                 {
+                    Properties.Settings.Default["UpdateUrl"] = "http://127.0.0.1:" + port + "/version.txt";
                     string[] boxes = Answer(() => Click(form, "checkUpdateToolStripMenuItem")).ToArray();
                     Assert.True(form.Visible);
                     return boxes;
@@ -67,9 +67,9 @@ namespace TicketGenerator.Tests
         [Fact]
         public void UnreachableUpdateServerShowsAnError()
         {
-            Properties.Settings.Default["UpdateUrl"] = "http://127.0.0.1:9/version.txt";
-            using (Form1 form = Open(keep: true))
+            using (Form1 form = Open())
             {
+                Properties.Settings.Default["UpdateUrl"] = "http://127.0.0.1:9/version.txt";
                 Assert.Equal(new[] { "ERROR: Something Went Wrong. Try again!" }, Answer(() => Click(form, "checkUpdateToolStripMenuItem")));
             }
         }
