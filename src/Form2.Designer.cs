@@ -37,7 +37,7 @@ namespace TicketGenerator
             // lbPasteIMEI
             // 
             this.lbPasteIMEI.AutoSize = true;
-            this.lbPasteIMEI.Location = new System.Drawing.Point(23, 20);
+            this.lbPasteIMEI.Location = new System.Drawing.Point(23, 60);
             this.lbPasteIMEI.Name = "lbPasteIMEI";
             this.lbPasteIMEI.Size = new System.Drawing.Size(120, 19);
             this.lbPasteIMEI.Style = MetroFramework.MetroColorStyle.Green;
@@ -48,7 +48,7 @@ namespace TicketGenerator
             // 
             // txtIMEI
             // 
-            this.txtIMEI.Location = new System.Drawing.Point(23, 50);
+            this.txtIMEI.Location = new System.Drawing.Point(23, 90);
             this.txtIMEI.Name = "txtIMEI";
             this.txtIMEI.Size = new System.Drawing.Size(180, 23);
             this.txtIMEI.Style = MetroFramework.MetroColorStyle.Green;
@@ -58,7 +58,7 @@ namespace TicketGenerator
             // 
             // btnCheck
             // 
-            this.btnCheck.Location = new System.Drawing.Point(215, 50);
+            this.btnCheck.Location = new System.Drawing.Point(215, 90);
             this.btnCheck.Name = "btnCheck";
             this.btnCheck.Size = new System.Drawing.Size(75, 23);
             this.btnCheck.Style = MetroFramework.MetroColorStyle.Green;
@@ -71,7 +71,7 @@ namespace TicketGenerator
             // lbResult
             // 
             this.lbResult.AutoSize = true;
-            this.lbResult.Location = new System.Drawing.Point(23, 85);
+            this.lbResult.Location = new System.Drawing.Point(23, 125);
             this.lbResult.Name = "lbResult";
             this.lbResult.Size = new System.Drawing.Size(0, 19);
             this.lbResult.Style = MetroFramework.MetroColorStyle.Lime;
@@ -81,7 +81,7 @@ namespace TicketGenerator
             // 
             // Form2
             // 
-            this.ClientSize = new System.Drawing.Size(310, 125);
+            this.ClientSize = new System.Drawing.Size(310, 165);
             this.Controls.Add(this.lbResult);
             this.Controls.Add(this.btnCheck);
             this.Controls.Add(this.txtIMEI);
