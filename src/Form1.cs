@@ -257,9 +257,9 @@ namespace TicketGenerator
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // A header click (RowIndex -1) and a click on the blank new-row line, whose cells hold
-            // null, do nothing. indexRow is kept so btnUpdate_Click writes back to the row last
-            // clicked.
+            // A header click (RowIndex -1) does nothing, nor does a click on a blank new-row line,
+            // whose cells hold null, where the grid shows one. indexRow is kept so btnUpdate_Click
+            // writes back to the row last clicked.
             if (e.RowIndex < 0 || dataGridView1.Rows[e.RowIndex].IsNewRow)
             {
                 return;
