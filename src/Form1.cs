@@ -85,7 +85,7 @@ namespace TicketGenerator
             {
                 progressBar2.Value = percent;
                 lblStatus2.Text = "Processing " + percent + "%";
-                genPanel.Refresh();
+                Application.DoEvents();
                 System.Threading.Thread.Sleep(50);
             }
 
