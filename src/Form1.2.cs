@@ -2378,6 +2378,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.btnDown.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
                 this.btnDown.TabIndex = 100015;
                 this.btnDown.TabStop = false;
+                this.btnDown.Visible = false;
                 this.btnDown.Click += new System.EventHandler(this.PictureBox2_Click);
                 // 
                 // ckAcctHolder

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using MetroFramework;
 using MetroFramework.Components;
@@ -64,12 +66,12 @@ namespace TicketGenerator.Tests
         {
             using (Form1 form = Open())
             {
-                Click(form, "btnup");
+                // The arrows share one place: the one the user sees is the only one visible.
+                Action clickArrow = () => Raise(new[] { "btnup", "btnDown" }.Select(name => Get<Control>(form, name)).Single(arrow => arrow.Visible), "OnClick", EventArgs.Empty);
+                clickArrow();
                 Assert.Equal(80, form.Height);
-                Assert.True(Get<Control>(form, "btnDown").Visible);
-                Click(form, "btnDown");
+                clickArrow();
                 Assert.Equal(685, form.Height);
-                Assert.True(Get<Control>(form, "btnup").Visible);
             }
         }
     }
