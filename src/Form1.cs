@@ -383,9 +383,10 @@ namespace TicketGenerator
                         // Every column, the last included, is followed by '|', so each line
                         // carries one more separator than the column count, e.g. 11 columns give
                         // 11 pipes. The loader gives the last column, the ticket output, the rest
-                        // of the line, so its own '|' stay; a '|' in another field, or a line
-                        // break, shifts columns when the file is read back.
-                        string fields = rows[column] + "|";
+                        // of the line, so its own '|' stay; a '|' in another field shifts columns
+                        // when the file is read back. A line break is written as a space, as the
+                        // ticket joins the Steps Taken lines, so each call stays on one line.
+                        string fields = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ') + "|";
 
 
                         writer.Write(fields);
@@ -423,7 +424,7 @@ namespace TicketGenerator
                 {
                     foreach (DataColumn column in dt.Columns)
                     {
-                        string fields = rows[column] + "|";
+                        string fields = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ') + "|";
 
 
                         writer.Write(fields);

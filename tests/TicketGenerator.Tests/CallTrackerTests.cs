@@ -15,7 +15,6 @@ namespace TicketGenerator.Tests
         {
             Form1 form = Open();
             TicketTests.Fill(form, "Ann Lee", "555-0100");
-            Type(form, "txtStepsTaken", "Rebooted");
             Click(form, "btnOK");
             Click(form, "btnReset");
             Type(form, "txtName", "Bob");
@@ -38,6 +37,8 @@ namespace TicketGenerator.Tests
                 DataTable table = Get<DataTable>(form, "table");
                 object[][] calls = table.Rows.Cast<DataRow>().Select(r => r.ItemArray).ToArray();
                 Assert.Contains("|", (string)calls[0][10]);
+                Assert.Contains("\n", (string)calls[0][9]);
+                calls[0][9] = "Rebooted Reset APN";
                 string log = TempLog();
 
                 Assert.Contains("Save As", Answer(() => Click(form, "SaveFile"), log));
