@@ -76,7 +76,7 @@ namespace MetroFramework.Forms
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Capture)
             {
                 Location = new Point(Location.X + e.X - grab.X, Location.Y + e.Y - grab.Y);
             }
