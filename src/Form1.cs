@@ -312,7 +312,11 @@ namespace TicketGenerator
 
         private void DelBtn_Click(object sender, EventArgs e)
         {
-            // CurrentCell is null when the grid has no current cell, which throws.
+            // With no current cell, as when no call is logged, there is nothing to delete.
+            if (dataGridView1.CurrentCell == null)
+            {
+                return;
+            }
             int selectedrowindex = dataGridView1.CurrentCell.RowIndex;
             // The call is deleted from the view the grid shows of table; Mono's grid does not pass
             // Rows.RemoveAt on to the table it is bound to.
@@ -358,9 +362,7 @@ namespace TicketGenerator
         private void SaveFile_Click(object sender, EventArgs e)
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-            // The environment variable is not expanded here, so the dialog gets the literal text
-            // as its folder.
-            saveFileDialog1.InitialDirectory = @"%USERPROFILE%\My Documents";
+            saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             saveFileDialog1.Filter = "CLOG Files (.clog)|*.clog";
             String filenamed = "Calls-Taken-On";
             // The date suffix yields names like Calls-Taken-On_03-07-2024.clog; saving twice in
@@ -371,30 +373,30 @@ namespace TicketGenerator
             {
                 string newline = "\r\n";
 
-                // If a write throws, Close is never reached and the file stays open until the
-                // writer is collected.
-                TextWriter writer = new StreamWriter(saveFileDialog1.FileName);
-
-                DataTable dt = dataGridView1.DataSource as DataTable;
-                foreach (DataRow rows in dt.Rows)
+                using (TextWriter writer = new StreamWriter(saveFileDialog1.FileName))
                 {
-                    foreach (DataColumn column in dt.Columns)
+                    DataTable dt = dataGridView1.DataSource as DataTable;
+                    foreach (DataRow rows in dt.Rows)
                     {
-                        // Every column, the last included, is followed by '|', so each line
-                        // carries one more separator than the column count, e.g. 11 columns give
-                        // 11 pipes. The loader gives the last column, the ticket output, the rest
-                        // of the line, so its own '|' stay; a '|' in another field shifts columns
-                        // when the file is read back. A line break is written as a space, as the
-                        // ticket joins the Steps Taken lines, so each call stays on one line.
-                        string fields = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ') + "|";
+                        foreach (DataColumn column in dt.Columns)
+                        {
+                            // Every column, the last included, is followed by '|', so each line
+                            // carries one more separator than the column count, e.g. 11 columns give
+                            // 11 pipes. The loader gives the last column, the ticket output, the rest
+                            // of the line, so its own '|' stay; a '|' in another field is written as
+                            // '/' so it cannot shift columns when the file is read back. A line break
+                            // is written as a space, as the ticket joins the Steps Taken lines, so
+                            // each call stays on one line.
+                            string text = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
+                            string fields = (column.Ordinal < dt.Columns.Count - 1 ? text.Replace('|', '/') : text) + "|";
 
 
-                        writer.Write(fields);
+                            writer.Write(fields);
+                        }
+
+                        writer.Write(newline);
                     }
-
-                    writer.Write(newline);
                 }
-                writer.Close();
                 MessageBox.Show(Path.GetFileName(saveFileDialog1.FileName) + " saved sucessfully");
             }
         }
@@ -408,7 +410,7 @@ namespace TicketGenerator
         private void CheckSave()
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-            saveFileDialog1.InitialDirectory = @"%USERPROFILE%\My Documents";
+            saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             saveFileDialog1.Filter = "CLOG Files (*.clog)|*.clog";
             String filenamed = "Calls-Taken-On";
             saveFileDialog1.FileName = filenamed + DateTime.Now.ToString("_MM-dd-yyyy") + ".clog";
@@ -417,22 +419,23 @@ namespace TicketGenerator
             {
                 string newline = "\r\n";
 
-                TextWriter writer = new StreamWriter(saveFileDialog1.FileName);
-
-                DataTable dt = dataGridView1.DataSource as DataTable;
-                foreach (DataRow rows in dt.Rows)
+                using (TextWriter writer = new StreamWriter(saveFileDialog1.FileName))
                 {
-                    foreach (DataColumn column in dt.Columns)
+                    DataTable dt = dataGridView1.DataSource as DataTable;
+                    foreach (DataRow rows in dt.Rows)
                     {
-                        string fields = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ') + "|";
+                        foreach (DataColumn column in dt.Columns)
+                        {
+                            string text = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
+                            string fields = (column.Ordinal < dt.Columns.Count - 1 ? text.Replace('|', '/') : text) + "|";
 
 
-                        writer.Write(fields);
+                            writer.Write(fields);
+                        }
+
+                        writer.Write(newline);
                     }
-
-                    writer.Write(newline);
                 }
-                writer.Close();
                 MessageBox.Show(Path.GetFileName(saveFileDialog1.FileName) + " saved sucessfully");
             }
         }
@@ -443,10 +446,8 @@ namespace TicketGenerator
                 OpenFileDialog.Filter = "CLOG Files|*.clog";
                 if (OpenFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // Encoding.Default is the machine's ANSI code page, so a file read on a
-                    // machine with a different code page can show non-ASCII characters
-                    // differently.
-                    using (StreamReader sr = new StreamReader(OpenFileDialog.FileName, System.Text.Encoding.Default))
+                    // Read as UTF-8, the encoding the save handlers' StreamWriter writes.
+                    using (StreamReader sr = new StreamReader(OpenFileDialog.FileName, System.Text.Encoding.UTF8))
                     {
                         while (!sr.EndOfStream)
                         {
@@ -496,9 +497,10 @@ namespace TicketGenerator
         private void txtSearchNum_TextChanged(object sender, EventArgs e)
         {
             // RowFilter is a DataView expression, so a single quote in the search text is doubled
-            // to stay inside the quoted literal; the surrounding % marks make it a contains match.
+            // to stay inside the quoted literal, and the LIKE wildcards * and % and the brackets are
+            // put in brackets to match as typed; the surrounding % marks make it a contains match.
             // Brackets let the column name hold spaces or dashes.
-            table.DefaultView.RowFilter = string.Format("[{0}] LIKE '%{1}%'", FilterCallBack, txtSearchNum.Text.Replace("'", "''"));
+            table.DefaultView.RowFilter = string.Format("[{0}] LIKE '%{1}%'", FilterCallBack, System.Text.RegularExpressions.Regex.Replace(txtSearchNum.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]"));
         }
 
         //search caller
@@ -506,7 +508,7 @@ namespace TicketGenerator
         {
             // Setting RowFilter replaces the filter from the number search box, so only the box
             // typed in last filters the view; both never apply together.
-            table.DefaultView.RowFilter = string.Format("[{0}] LIKE '%{1}%'", FilterCaller, txtSearchCaller.Text.Replace("'", "''"));
+            table.DefaultView.RowFilter = string.Format("[{0}] LIKE '%{1}%'", FilterCaller, System.Text.RegularExpressions.Regex.Replace(txtSearchCaller.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]"));
         }
 
         private void lbNumber_Click(object sender, EventArgs e)

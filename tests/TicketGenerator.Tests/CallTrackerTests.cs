@@ -19,6 +19,7 @@ namespace TicketGenerator.Tests
             Click(form, "btnReset");
             Type(form, "txtName", "Bob");
             Type(form, "txtPhoneNumber", "555-0199");
+            Type(form, "qissueAdd", "No TV | No internet");
             Click(form, "btnOK");
             Click(form, "openCT");
             return form;
@@ -39,6 +40,7 @@ namespace TicketGenerator.Tests
                 Assert.Contains("|", (string)calls[0][10]);
                 Assert.Contains("\n", (string)calls[0][9]);
                 calls[0][9] = "Rebooted Reset APN";
+                calls[1][4] = "No TV / No internet";
                 string log = TempLog();
 
                 Assert.Contains("Save As", Answer(() => Click(form, "SaveFile"), log));
@@ -108,6 +110,8 @@ namespace TicketGenerator.Tests
                 Assert.Equal("Ann Lee", grid.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
                 Type(form, "txtSearchCaller", "");
                 Assert.Equal(2, grid.Rows.Count);
+                Type(form, "txtSearchNum", "0*9");
+                Assert.Equal(0, grid.Rows.Count);
             }
         }
 
@@ -123,6 +127,9 @@ namespace TicketGenerator.Tests
                 Assert.Equal("Bob", grid.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
                 Assert.Equal(1, Get<DataTable>(form, "table").Rows.Count);
                 Assert.Equal("Call Count = 1", Get<Label>(form, "lbNumber").Text);
+                Click(form, "DelBtn");
+                Click(form, "DelBtn");
+                Assert.Equal("Call Count = 0", Get<Label>(form, "lbNumber").Text);
             }
         }
 
