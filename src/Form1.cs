@@ -714,9 +714,7 @@ namespace TicketGenerator
 
         private void btnCopycaller_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip is created on each hover; earlier ones are not disposed.
-            ToolTip toolTip4 = new ToolTip();
-            toolTip4.SetToolTip(this.btnCopycaller, "Copy to clipboard");
+            toolTip1.SetToolTip(this.btnCopycaller, "Copy to clipboard");
             btnCopycaller.BackColor = Color.Lime;
         }
 
@@ -736,8 +734,7 @@ namespace TicketGenerator
 
         private void BntCopyCx_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(this.bntCopyCx, "Copy to Clipboard");
+            toolTip1.SetToolTip(this.bntCopyCx, "Copy to Clipboard");
             bntCopyCx.BackColor = Color.Lime;
         }
 
@@ -753,7 +750,6 @@ namespace TicketGenerator
 
         private void Btncemail_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.btncemail, "Copy to Clipboard");
             btncemail.BackColor = Color.Lime;
         }
@@ -770,8 +766,7 @@ namespace TicketGenerator
 
         private void btncPhone_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip2 = new ToolTip();
-            toolTip2.SetToolTip(this.btncPhone, "Copy to Clipboard");
+            toolTip1.SetToolTip(this.btncPhone, "Copy to Clipboard");
             btncPhone.BackColor = Color.Lime;
         }
 
@@ -787,8 +782,7 @@ namespace TicketGenerator
 
         private void btncIMEI_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip3 = new ToolTip();
-            toolTip3.SetToolTip(this.btncIMEI, "Copy to Clipboard");
+            toolTip1.SetToolTip(this.btncIMEI, "Copy to Clipboard");
             btncIMEI.BackColor = Color.Lime;
         }
 
@@ -804,7 +798,6 @@ namespace TicketGenerator
 
         private void btncSN_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.btncSN, "Copy to Clipboard");
             btncSN.BackColor = Color.Lime;
         }
@@ -821,7 +814,6 @@ namespace TicketGenerator
 
         private void btncSim_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.btncSim, "Copy to Clipboard");
             btncSim.BackColor = Color.Lime;
         }
