@@ -871,9 +871,7 @@ namespace TicketGenerator
                     {
                         using (WebClient web2 = new WebClient())
                         {
-                            // Process.Start resolves the name against the working directory; if
-                            // the exe is not found it throws, and the catch below shows the error.
-                            System.Diagnostics.Process.Start("Ticket Generator.exe");
+                            System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
                             this.Close();
                         }
                     }
@@ -884,6 +882,10 @@ namespace TicketGenerator
                 // The catch also takes network, timeout and process-start failures alike, so the
                 // message gives no cause.
                 MessageBox.Show("Something Went Wrong. Try again!", "ERROR", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            }
+            finally
+            {
+                wb.Dispose();
             }
         }
 

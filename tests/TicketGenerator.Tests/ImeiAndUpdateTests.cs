@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -31,9 +33,9 @@ namespace TicketGenerator.Tests
             }
         }
 
-        // Runs Check Update against a server on this machine that answers with version, and returns
-        // the message boxes it showed.
-        private static string[] CheckUpdate(string version)
+        // Runs Check Update against a server on this machine that answers with version, answering its
+        // message boxes with reply, and returns them; the form stays open unless the update is taken.
+        private static string[] CheckUpdate(string version, DialogResult reply = DialogResult.No)
         {
             using (HttpListener server = new HttpListener())
             {
@@ -50,8 +52,8 @@ namespace TicketGenerator.Tests
                 using (Form1 form = Open())
                 {
                     Properties.Settings.Default["UpdateUrl"] = "http://127.0.0.1:" + port + "/version.txt";
-                    string[] boxes = Answer(() => Click(form, "checkUpdateToolStripMenuItem")).ToArray();
-                    Assert.True(form.Visible);
+                    string[] boxes = Answer(() => Click(form, "checkUpdateToolStripMenuItem"), null, reply).ToArray();
+                    Assert.Equal(reply == DialogResult.No, form.Visible);
                     return boxes;
                 }
             }
@@ -62,6 +64,27 @@ namespace TicketGenerator.Tests
         {
             Assert.Empty(CheckUpdate("1.0.10"));
             Assert.Equal(new[] { "New Update: Looks like there is an update! Do you want to download it?" }, CheckUpdate("1.0.11"));
+        }
+
+        [Fact]
+        public void TakingTheUpdateStartsTheProgramAgainWhateverTheWorkingFolder()
+        {
+            string folder = Environment.CurrentDirectory;
+            int[] running = Process.GetProcesses().Select(p => p.Id).ToArray();
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                Assert.Single(CheckUpdate("1.0.11", DialogResult.Yes));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
+            }
+            // The new instance is found by its command line once it has started, and stopped.
+            Process started = null;
+            SpinWait.SpinUntil(() => (started = Process.GetProcesses().SingleOrDefault(p => !running.Contains(p.Id)
+                && File.Exists("/proc/" + p.Id + "/cmdline") && File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("Ticket Generator.exe"))) != null, 5000);
+            started.Kill();
         }
 
         [Fact]
