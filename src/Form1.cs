@@ -330,7 +330,11 @@ namespace TicketGenerator
 
         {
             // Writes to the row chosen by the last cell click; with no click yet, indexRow holds
-            // its initial value.
+            // its initial value. With no call at that row, as when none is logged, nothing is written.
+            if (indexRow >= dataGridView1.Rows.Count)
+            {
+                return;
+            }
             DataGridViewRow row = dataGridView1.Rows[indexRow];
             row.Cells[0].Value = txtName.Text;
             row.Cells[1].Value = txtcxname.Text;

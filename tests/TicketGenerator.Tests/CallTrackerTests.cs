@@ -129,6 +129,7 @@ namespace TicketGenerator.Tests
                 Assert.Equal("Call Count = 1", Get<Label>(form, "lbNumber").Text);
                 Click(form, "DelBtn");
                 Click(form, "DelBtn");
+                Click(form, "btnUpdate");
                 Assert.Equal("Call Count = 0", Get<Label>(form, "lbNumber").Text);
             }
         }
