@@ -555,7 +555,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.ckC4R400.UseCustomBackColor = true;
                 this.ckC4R400.UseSelectable = true;
                 this.ckC4R400.UseStyleColors = true;
-                this.ckC4R400.CheckedChanged += new System.EventHandler(this.cdC4R400_CheckedChanged);
+                this.ckC4R400.CheckedChanged += new System.EventHandler(this.ckC4R400_CheckedChanged);
                 // 
                 // ckLTE200
                 // 
@@ -995,7 +995,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.txtSim.UseStyleColors = true;
                 this.txtSim.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
                 this.txtSim.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
-                this.txtSim.TextChanged += new System.EventHandler(this.TxtTicketNum_TextChanged);
+                this.txtSim.TextChanged += new System.EventHandler(this.txtSim_TextChanged);
                 this.txtSim.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
                 // 
                 // txtStepsTaken
@@ -1183,7 +1183,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.lbCxName.Text = "CX Name";
                 this.lbCxName.Theme = MetroFramework.MetroThemeStyle.Dark;
                 this.lbCxName.UseStyleColors = true;
-                this.lbCxName.Click += new System.EventHandler(this.metroLabel4_Click);
+                this.lbCxName.Click += new System.EventHandler(this.lbCxName_Click);
                 // 
                 // checkVerified
                 // 
@@ -1290,7 +1290,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.openCT.Name = "openCT";
                 this.openCT.Size = new System.Drawing.Size(148, 22);
                 this.openCT.Text = "Call Tracker";
-                this.openCT.Click += new System.EventHandler(this.openCT_Click_1);
+                this.openCT.Click += new System.EventHandler(this.openCT_Click);
                 // 
                 // ckLight
                 // 
@@ -1334,7 +1334,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.btnDropDark.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
                 this.btnDropDark.TabIndex = 93;
                 this.btnDropDark.TabStop = false;
-                this.btnDropDark.Click += new System.EventHandler(this.btnDrop_Click);
+                this.btnDropDark.Click += new System.EventHandler(this.btnDropDark_Click);
                 // 
                 // qissueAdd
                 // 
@@ -1582,7 +1582,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.btnClearSelection.Theme = MetroFramework.MetroThemeStyle.Dark;
                 this.btnClearSelection.UseSelectable = true;
                 this.btnClearSelection.UseStyleColors = true;
-                this.btnClearSelection.Click += new System.EventHandler(this.button1_Click_2);
+                this.btnClearSelection.Click += new System.EventHandler(this.btnClearSelection_Click);
                 // 
                 // DelBtn
                 // 
@@ -2367,7 +2367,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.btnup.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
                 this.btnup.TabIndex = 100014;
                 this.btnup.TabStop = false;
-                this.btnup.Click += new System.EventHandler(this.pictureBox1_Click);
+                this.btnup.Click += new System.EventHandler(this.btnup_Click);
                 // 
                 // btnDown
                 // 
@@ -2379,7 +2379,7 @@ public partial class Form1 : global::MetroFramework.Forms.MetroForm {
                 this.btnDown.TabIndex = 100015;
                 this.btnDown.TabStop = false;
                 this.btnDown.Visible = false;
-                this.btnDown.Click += new System.EventHandler(this.PictureBox2_Click);
+                this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
                 // 
                 // ckAcctHolder
                 // 

@@ -54,7 +54,7 @@ namespace TicketGenerator
             }
         }
 
-        private void cdC4R400_CheckedChanged(object sender, EventArgs e)
+        private void ckC4R400_CheckedChanged(object sender, EventArgs e)
         {
             bool c4r4 = false;
             if (ckC4R400.Checked != c4r4)

@@ -182,7 +182,7 @@ namespace TicketGenerator
 
         }
 
-        private void TxtTicketNum_TextChanged(object sender, EventArgs e)
+        private void txtSim_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -235,7 +235,7 @@ namespace TicketGenerator
             
         }
 
-        private void btnDrop_Click(object sender, EventArgs e)
+        private void btnDropDark_Click(object sender, EventArgs e)
         {
             qissue.DroppedDown = true;
         }
@@ -293,12 +293,12 @@ namespace TicketGenerator
             calltrackerpanel.Visible = false;
             Form1 form = new Form1();
             form.Refresh();
-            // 427 is the narrow width without the call tracker; openCT_Click_1 widens to 1150 to
+            // 427 is the narrow width without the call tracker; openCT_Click widens to 1150 to
             // show it.
             this.Width = 427;
         }
 
-        private void openCT_Click_1(object sender, EventArgs e)
+        private void openCT_Click(object sender, EventArgs e)
         {
             calltrackerpanel.Visible = true;
             ExtraPanel.Visible = false;
@@ -349,7 +349,7 @@ namespace TicketGenerator
             row.Cells[10].Value = txtOutput1.Text;
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void btnClearSelection_Click(object sender, EventArgs e)
         {
             this.dataGridView1.ClearSelection();
             this.txtCaller.Text = string.Empty;
@@ -645,7 +645,7 @@ namespace TicketGenerator
 
         }
         
-        private void metroLabel4_Click(object sender, EventArgs e)
+        private void lbCxName_Click(object sender, EventArgs e)
         {
 
         }
@@ -832,7 +832,7 @@ namespace TicketGenerator
             Clipboard.SetText(txtSim.Text);
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void btnup_Click(object sender, EventArgs e)
         {
             // Height 80 collapses the form to its title area; 685 below restores the full layout.
             // Only one of btnDown/btnup is visible at a time.
@@ -841,7 +841,7 @@ namespace TicketGenerator
             btnup.Visible = false;
         }
 
-        private void PictureBox2_Click(object sender, EventArgs e)
+        private void btnDown_Click(object sender, EventArgs e)
         {
             this.Height = 685;
             btnup.Visible = true;
