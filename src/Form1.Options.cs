@@ -17,23 +17,15 @@ namespace TicketGenerator
     {
         private void checkUnverified_CheckedChanged(object sender, EventArgs e)
         {
-            bool Verify1 = false;
-            if (checkUnverified.Checked != Verify1)
+            if (checkUnverified.Checked)
             {
-                Verify1 = checkUnverified.Checked; //auto updated
-
-
                 checkVerified.Checked = false; //clear
                 txtUnverified.Text = "Unverified"; //displays name
-                string constructV = txtUnverified.Text + " | ";
-                txtVerifiedOutput.Text = constructV; //send to output
+                txtVerifiedOutput.Text = txtUnverified.Text + " | "; //send to output
 
             }
             else
             {
-                Verify1 = checkUnverified.Checked; //keep state
-                Verify1 = false; //force
-
                 txtUnverified.Text = string.Empty; //clear
                 txtVerifiedOutput.Text = string.Empty; //clear
             }
@@ -56,26 +48,18 @@ namespace TicketGenerator
 
         private void ckC4R400_CheckedChanged(object sender, EventArgs e)
         {
-            bool c4r4 = false;
-            if (ckC4R400.Checked != c4r4)
+            if (ckC4R400.Checked)
             {
-                c4r4 = ckC4R400.Checked; //auto updated
-                               
-
                 ckLTE200.Checked = false; //clear
                 ckLTE520.Checked = false; //clear
                 ckGotSpot.Checked = false;
 
                 txtRented.Text = "C4R400"; //display
-                string Construct1 = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
-                txtModem.Text = Construct1; //display output
+                txtModem.Text = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
 
             }
             else
             {
-                c4r4 = ckC4R400.Checked; //keep state
-                c4r4 = false; //force
-                              
                 txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
 
@@ -84,25 +68,18 @@ namespace TicketGenerator
 
         private void ckLTE200_CheckedChanged(object sender, EventArgs e)
         {
-            bool o200 = false;
-            if (ckLTE200.Checked != o200)
+            if (ckLTE200.Checked)
             {
-                o200 = ckLTE200.Checked;
-
                 ckC4R400.Checked = false; //clear
                 ckLTE520.Checked = false; //clear
                 ckGotSpot.Checked = false;
 
                 txtRented.Text = "LTE200"; //display
-                string Construct2 = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
-                txtModem.Text = Construct2; //display output
+                txtModem.Text = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
 
             }
             else
             {
-                o200 = ckLTE200.Checked; //keep state
-                o200 = false; //force
-                
                 txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
                
@@ -111,24 +88,17 @@ namespace TicketGenerator
 
         private void ckLTE520_CheckedChanged(object sender, EventArgs e)
         {
-            bool o520 = false;
-            if (ckLTE520.Checked != o520)
+            if (ckLTE520.Checked)
             {
-                o520 = ckLTE200.Checked;
-
                 ckC4R400.Checked = false; //clear
                 ckLTE200.Checked = false; //clear
                 ckGotSpot.Checked = false;
 
                 txtRented.Text = "LTE520"; //display
-                string Construct2 = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
-                txtModem.Text = Construct2; //display output
+                txtModem.Text = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
             }
             else
             {
-                o520 = ckLTE520.Checked; //keep state
-                o520 = false; //force
-
                 txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
 
@@ -137,25 +107,18 @@ namespace TicketGenerator
 
         private void ckGotSpot_CheckedChanged(object sender, EventArgs e)
         {
-            bool gSpot = false;
-            if (ckGotSpot.Checked != gSpot)
+            if (ckGotSpot.Checked)
             {
-                gSpot = ckLTE200.Checked;
-        
                 ckC4R400.Checked = false; //clear
                 ckLTE200.Checked = false; //clear
                 ckLTE520.Checked = false; //clear
 
                 txtRented.Text = "GotSpot"; //display
-                string Construct2 = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
-                txtModem.Text = Construct2; //display output
+                txtModem.Text = "Modem Model: " + txtRented.Text + " | "; //display and combine strings
 
             }
             else
             {
-                gSpot = ckGotSpot.Checked; //keep state
-                gSpot = false; //force
-
                 txtRented.Text = string.Empty; //clear display
                 txtModem.Text = string.Empty; //clear display               
 
@@ -424,76 +387,74 @@ namespace TicketGenerator
 
         private void cbstyle_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox thisCombo = sender as ComboBox;
-
-            Settings.Default.SelectIndex = thisCombo.SelectedIndex;
+            Settings.Default.SelectIndex = cbstyle.SelectedIndex;
             Settings.Default.Save();
 
 
-            metroStyleManager1.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtPhoneNumber.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtIMEI.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtSn.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtEmail.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtName.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtcxname.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtSpoke.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtStepsTaken.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtSim.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtOutput1.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtSearchCaller.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            txtSearchNum.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            qissueAdd.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
+            metroStyleManager1.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtPhoneNumber.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtIMEI.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtSn.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtEmail.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtName.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtcxname.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtSpoke.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtStepsTaken.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtSim.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtOutput1.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtSearchCaller.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            txtSearchNum.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            qissueAdd.Style = (MetroColorStyle)cbstyle.SelectedIndex;
 
-            lbPhone.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbIMEI.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbsn.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbEmail.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbAgent.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbWith.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbIssue.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbVerifcation.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbCxName.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbAgent.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbName.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbSteps.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbTicket.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbOutput.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbTheme.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbstyle.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
+            lbPhone.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbIMEI.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbsn.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbEmail.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbAgent.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbWith.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbIssue.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbVerifcation.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbCxName.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbAgent.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbName.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbSteps.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbTicket.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbOutput.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbTheme.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbstyle.Style = (MetroColorStyle)cbstyle.SelectedIndex;
 
-            lbGenTicket.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbTicket.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lblStatus2.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbSelectModem.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            ckLTE200.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbTicketWait.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbReportedback.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbReportedRestore.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbSearchCaller.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbSearchPhone.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            progressBar2.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            ckC4R400.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            ckLTE520.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            ckAcctHolder.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex); 
-            ckGotSpot.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            btnLight.Style= (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            btnDark.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            btnClose.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
+            lbGenTicket.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbTicket.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lblStatus2.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbSelectModem.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            ckLTE200.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbTicketWait.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbReportedback.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbReportedRestore.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbSearchCaller.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbSearchPhone.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            progressBar2.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            ckC4R400.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            ckLTE520.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            ckAcctHolder.Style = (MetroColorStyle)cbstyle.SelectedIndex; 
+            ckGotSpot.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            btnLight.Style= (MetroColorStyle)cbstyle.SelectedIndex;
+            btnDark.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            btnClose.Style = (MetroColorStyle)cbstyle.SelectedIndex;
             //buttons
-            btnClearSelection.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            btnUpdate.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            DelBtn.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            SaveFile.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            btnLoad.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            btnCloseFile.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            checkVerified.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            checkUnverified.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            ContextM.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            tTop.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-            lbTop.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
+            btnClearSelection.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            btnUpdate.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            DelBtn.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            SaveFile.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            btnLoad.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            btnCloseFile.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            checkVerified.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            checkUnverified.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            ContextM.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            tTop.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+            lbTop.Style = (MetroColorStyle)cbstyle.SelectedIndex;
             //datagrid
-            dataGridView1.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
+            dataGridView1.Style = (MetroColorStyle)cbstyle.SelectedIndex;
 
 
             //fixes the ugliness in windows 7 machines when mouse goes across field input textbox
@@ -561,8 +522,8 @@ namespace TicketGenerator
         {
             
             
-                metroStyleManager1.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
-                ctMenu.Style = (MetroColorStyle)Convert.ToInt32(cbstyle.SelectedIndex);
+                metroStyleManager1.Style = (MetroColorStyle)cbstyle.SelectedIndex;
+                ctMenu.Style = (MetroColorStyle)cbstyle.SelectedIndex;
             
             Refresh();
         }

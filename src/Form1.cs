@@ -873,11 +873,8 @@ namespace TicketGenerator
                 {
                     if (MessageBox.Show("Looks like there is an update! Do you want to download it?", "New Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        using (WebClient web2 = new WebClient())
-                        {
-                            System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
-                            this.Close();
-                        }
+                        System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
+                        this.Close();
                     }
                 }
             }
