@@ -380,7 +380,7 @@ namespace TicketGenerator
                 using (TextWriter writer = new StreamWriter(saveFileDialog1.FileName))
                 {
                     DataTable dt = dataGridView1.DataSource as DataTable;
-                    foreach (DataRow rows in dt.Rows)
+                    foreach (DataRow row in dt.Rows)
                     {
                         foreach (DataColumn column in dt.Columns)
                         {
@@ -391,11 +391,11 @@ namespace TicketGenerator
                             // '/' so it cannot shift columns when the file is read back. A line break
                             // is written as a space, as the ticket joins the Steps Taken lines, so
                             // each call stays on one line.
-                            string text = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
-                            string fields = (column.Ordinal < dt.Columns.Count - 1 ? text.Replace('|', '/') : text) + "|";
+                            string text = row[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
+                            string field = (column.Ordinal < dt.Columns.Count - 1 ? text.Replace('|', '/') : text) + "|";
 
 
-                            writer.Write(fields);
+                            writer.Write(field);
                         }
 
                         writer.Write(newline);
@@ -426,15 +426,15 @@ namespace TicketGenerator
                 using (TextWriter writer = new StreamWriter(saveFileDialog1.FileName))
                 {
                     DataTable dt = dataGridView1.DataSource as DataTable;
-                    foreach (DataRow rows in dt.Rows)
+                    foreach (DataRow row in dt.Rows)
                     {
                         foreach (DataColumn column in dt.Columns)
                         {
-                            string text = rows[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
-                            string fields = (column.Ordinal < dt.Columns.Count - 1 ? text.Replace('|', '/') : text) + "|";
+                            string text = row[column].ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
+                            string field = (column.Ordinal < dt.Columns.Count - 1 ? text.Replace('|', '/') : text) + "|";
 
 
-                            writer.Write(fields);
+                            writer.Write(field);
                         }
 
                         writer.Write(newline);
@@ -459,19 +459,19 @@ namespace TicketGenerator
                             // or indexing throws. The last piece, the ticket output, keeps the
                             // rest of the line, '|' included, less the trailing '|' that
                             // SaveFile_Click writes after every column.
-                            string[] rows = sr.ReadLine().Split(new[] { '|' }, 11);
+                            string[] fields = sr.ReadLine().Split(new[] { '|' }, 11);
                             DataRow dr = table.NewRow();
-                            dr[0] = rows[0];
-                            dr[1] = rows[1];
-                            dr[2] = rows[2];
-                            dr[3] = rows[3];
-                            dr[4] = rows[4];
-                            dr[5] = rows[5];
-                            dr[6] = rows[6];
-                            dr[7] = rows[7];
-                            dr[8] = rows[8];
-                            dr[9] = rows[9];
-                            dr[10] = rows[10].Remove(rows[10].Length - 1);
+                            dr[0] = fields[0];
+                            dr[1] = fields[1];
+                            dr[2] = fields[2];
+                            dr[3] = fields[3];
+                            dr[4] = fields[4];
+                            dr[5] = fields[5];
+                            dr[6] = fields[6];
+                            dr[7] = fields[7];
+                            dr[8] = fields[8];
+                            dr[9] = fields[9];
+                            dr[10] = fields[10].Remove(fields[10].Length - 1);
 
 
                             // Rows are appended to the existing table, so loading the same file
